@@ -80,7 +80,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         
         internal static Exception InvalidInstrumentHandle(String exceptionMessagePrefix, Exception inner=null)
         {
-            return new ArgumentException("instrumentHandle", GetCompleteErrorDescription(ResourceManager.GetString("xInvalidInstrumentHandle"), exceptionMessagePrefix), inner);
+            return new ArgumentException(GetCompleteErrorDescription(ResourceManager.GetString("xInvalidInstrumentHandle"), exceptionMessagePrefix), "instrumentHandle", inner);
         }
 
         internal static Exception RFmxException(String description, String exceptionMessagePrefix, Exception inner=null)

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Security;
 using System.Text;
+using WaveformServices = NationalInstruments.Restricted.IComplexWaveformService2<NationalInstruments.ComplexSingle>;
 
 namespace NationalInstruments.RFmx.InstrMX.Internal
 {
@@ -1563,6 +1564,30 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         public override int CreateDefaultSignalConfiguration(string signalName, int personalityID)
         {
             return TestForError(RFmxInstrMXNativeMethods.CreateDefaultSignalConfiguration(InstrumentHandle, signalName, personalityID));
+        }
+
+        [SecurityCritical]
+        public override int FetchRawIQData(string selectorString, double timeout, int recordsToFetch, Int64 samplesToRead, ref ComplexWaveform<ComplexSingle> data)
+        {
+            double x0;
+            double dx;
+            Int32 actualArraySize;
+            ComplexSingle[] dataLocal = null;
+            int status = TestForError(RFmxInstrMXNativeMethods.FetchRawIQData(InstrumentHandle, selectorString, timeout, recordsToFetch, samplesToRead, out x0, out dx, ref dataLocal, 0, out actualArraySize));
+            if (status >= 0)
+            {
+                dataLocal = new ComplexSingle[actualArraySize];
+                status = TestForError(RFmxInstrMXNativeMethods.FetchRawIQData(InstrumentHandle, selectorString, timeout, recordsToFetch, samplesToRead, out x0, out dx, ref dataLocal, actualArraySize, out actualArraySize));
+                if (data == null)
+                {
+                    data = new ComplexWaveform<ComplexSingle>(actualArraySize);
+                }
+                var waveformServices = ((IServiceProvider)data).GetService(typeof(WaveformServices)) as WaveformServices;
+                waveformServices.LoadDataNoChangedEvent(dataLocal);
+                waveformServices.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
+                waveformServices.OnChanged(0, data.SampleCount, WaveformChangeType.HardwareTimebaseOrReferenceChanged);
+            }
+            return status;
         }
 
         private int TestForError(int status)

@@ -19,6 +19,18 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
                 return LoadSParameterExternalAttenuationTableFromS2pFile32(instrumentHandle, selectorString, tableName, s2pFilePath, sParameterOrientation);
         }
 
+        public static unsafe int ConfigureSParameterExternalAttenuationTable(RFmxInstrMXHandle instrumentHandle, string selectorString, string tableName,
+            double[] frequency, int frequencySize, ComplexDouble[,,] sParameters, int sParameterTableSize, int numberOfPorts, int sParameterOrientation)
+        {
+            fixed (ComplexDouble* sParametersPtr = sParameters)
+            {
+                if (IsSixtyFourBitProcess)
+                    return ConfigureSParameterExternalAttenuationTable64(instrumentHandle, selectorString, tableName, frequency, frequencySize, sParametersPtr, sParameterTableSize, numberOfPorts, sParameterOrientation);
+                else
+                    return ConfigureSParameterExternalAttenuationTable32(instrumentHandle, selectorString, tableName, frequency, frequencySize, sParametersPtr, sParameterTableSize, numberOfPorts, sParameterOrientation);
+            }
+        }
+
         public static int IsSelfCalibrateValid(RFmxInstrMXHandle instrumentHandle, string selectorString, out int selfCalibrateValid, out int validSteps)
         {
             if (IsSixtyFourBitProcess)
