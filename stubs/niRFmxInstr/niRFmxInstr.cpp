@@ -208,6 +208,19 @@ uint32_t RfsaHandleFor(const std::string& device)
     return (uint32_t)gRfsaDevices.size();
 }
 
+// Names the devices of RFSA session handles, joined as one resource name.
+i32 RfsaResource(const uint32_t* rfsa, i32 count, std::string* resource)
+{
+    if (!rfsa || count <= 0) return Fail(nullptr, kNull);
+    std::vector<std::string> devices;
+    for (i32 i = 0; i < count; i++) {
+        if (rfsa[i] == 0 || rfsa[i] > gRfsaDevices.size()) return Fail(nullptr, kInvalidArgument, "The RFSA session is not known.");
+        devices.push_back(gRfsaDevices[rfsa[i] - 1]);
+    }
+    *resource = Join(devices);
+    return 0;
+}
+
 // Opens the session of a resource, or hands out the cached one.
 i32 Open(const std::string& resource, const std::string& options, void** handleOut, i32* isNewSession)
 {
@@ -666,21 +679,18 @@ EXPORT i32 RFmxInstr_Initialize(const char* resource, const char* options, void*
 EXPORT i32 RFmxInstr_InitializeFromNIRFSASession(void* rfsa, void** handleOut)
 {
     LOCK;
-    uintptr_t n = (uintptr_t)rfsa;
-    if (n == 0 || n > gRfsaDevices.size()) return Fail(nullptr, kInvalidArgument, "The RFSA session is not known.");
-    return Open(gRfsaDevices[n - 1], "", handleOut, nullptr);
+    uint32_t handle = (uint32_t)(uintptr_t)rfsa;
+    std::string resource;
+    i32 status = RfsaResource(&handle, 1, &resource);
+    return status < 0 ? status : Open(resource, "", handleOut, nullptr);
 }
 
 EXPORT i32 RFmxInstr_InitializeFromNIRFSASessionArray(const uint32_t* rfsa, i32 count, void** handleOut)
 {
     LOCK;
-    if (!rfsa || count <= 0) return Fail(nullptr, kNull);
-    std::vector<std::string> devices;
-    for (i32 i = 0; i < count; i++) {
-        if (rfsa[i] == 0 || rfsa[i] > gRfsaDevices.size()) return Fail(nullptr, kInvalidArgument, "An RFSA session is not known.");
-        devices.push_back(gRfsaDevices[rfsa[i] - 1]);
-    }
-    return Open(Join(devices), "", handleOut, nullptr);
+    std::string resource;
+    i32 status = RfsaResource(rfsa, count, &resource);
+    return status < 0 ? status : Open(resource, "", handleOut, nullptr);
 }
 
 EXPORT i32 RFmxInstr_Close(void* h, i32 forceDestroy)
@@ -750,24 +760,18 @@ EXPORT i32 RFmxInstr_GetNIRFSASessionArray(void* h, uint32_t* buf, i32 size, i32
     return PutArray(s->rfsaHandles, buf, size, actual);
 }
 
-EXPORT i32 GetNIRFSAResourceDescriptor(void* rfsa, i32 size, char* buf)
-{
-    LOCK;
-    uintptr_t n = (uintptr_t)rfsa;
-    if (n == 0 || n > gRfsaDevices.size()) return Fail(nullptr, kInvalidArgument, "The RFSA session is not known.");
-    return PutString(gRfsaDevices[n - 1], size, buf);
-}
-
 EXPORT i32 RFmxInstr_GetNIRFSAResourceDescriptors(const uint32_t* rfsa, i32 count, i32 size, char* buf)
 {
     LOCK;
-    if (!rfsa || count <= 0) return Fail(nullptr, kNull);
-    std::vector<std::string> devices;
-    for (i32 i = 0; i < count; i++) {
-        if (rfsa[i] == 0 || rfsa[i] > gRfsaDevices.size()) return Fail(nullptr, kInvalidArgument, "An RFSA session is not known.");
-        devices.push_back(gRfsaDevices[rfsa[i] - 1]);
-    }
-    return PutString(Join(devices), size, buf);
+    std::string resource;
+    i32 status = RfsaResource(rfsa, count, &resource);
+    return status < 0 ? status : PutString(resource, size, buf);
+}
+
+EXPORT i32 GetNIRFSAResourceDescriptor(void* rfsa, i32 size, char* buf)
+{
+    uint32_t handle = (uint32_t)(uintptr_t)rfsa;
+    return RFmxInstr_GetNIRFSAResourceDescriptors(&handle, 1, size, buf);
 }
 
 EXPORT i32 RFmxInstr_GetRFmxVersion(void* h, i32 size, char* buf)
