@@ -616,12 +616,12 @@ i32 PutSnapshots(const std::vector<Snapshot>& list, i32* pers, i32 persSize, i32
     }
     PutArray(personalities, pers, persSize, persActual);
     PutArray(timestamps, ts, tsSize, tsActual);
-    PutString(Join(signals), sigSize, sig);
-    if (sigActual) *sigActual = (i32)Join(signals).size() + 1;
-    PutString(Join(results), resSize, res);
-    if (resActual) *resActual = (i32)Join(results).size() + 1;
-    PutString(Join(identifiers), idsSize, ids);
-    if (idsActual) *idsActual = (i32)Join(identifiers).size() + 1;
+    struct { std::string text; i32 size; char* buf; i32* actual; } fields[] = {
+        {Join(signals), sigSize, sig, sigActual}, {Join(results), resSize, res, resActual}, {Join(identifiers), idsSize, ids, idsActual}};
+    for (auto& field : fields) {
+        PutString(field.text, field.size, field.buf);
+        if (field.actual) *field.actual = (i32)field.text.size() + 1;
+    }
     return 0;
 }
 
