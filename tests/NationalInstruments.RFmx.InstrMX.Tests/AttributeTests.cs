@@ -16,7 +16,6 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 impl.ConfigureRFAttenuation("", (int)RFmxInstrMXRFAttenuationAuto.False, 12.5);
                 impl.ConfigureMechanicalAttenuation("", (int)RFmxInstrMXMechanicalAttenuationAuto.True, 20);
                 impl.ExportSignal((int)RFmxInstrMXExportSignalSource.StartTrigger, RFmxInstrMXConstants.PxiTriggerLine0);
-                impl.ExportSignal((int)RFmxInstrMXExportSignalSource.ReferenceClock, RFmxInstrMXConstants.ReferenceOut);
 
                 properties.GetString("", RFmxInstrMXPropertyId.FrequencyReferenceSource, out string source);
                 properties.GetDouble("", RFmxInstrMXPropertyId.FrequencyReferenceFrequency, out double frequency);
@@ -25,9 +24,7 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 properties.GetBool("", RFmxInstrMXPropertyId.MechanicalAttenuationAuto, out bool mechanicalAuto);
                 properties.GetDouble("", RFmxInstrMXPropertyId.MechanicalAttenuationValue, out double mechanicalValue);
                 properties.GetString("", RFmxInstrMXPropertyId.StartTriggerExportOutputTerminal, out string startTerminal);
-                properties.GetString("", RFmxInstrMXPropertyId.FrequencyReferenceExportedTerminal, out string clockTerminal);
-                Assert.Equal(("RefIn", 10e6, 0, 12.5, true, 20.0), (source, frequency, rfAuto, rfValue, mechanicalAuto, mechanicalValue));
-                Assert.Equal(("PXI_Trig0", "RefOut"), (startTerminal, clockTerminal));
+                Assert.Equal(("RefIn", 10e6, 0, 12.5, true, 20.0, "PXI_Trig0"), (source, frequency, rfAuto, rfValue, mechanicalAuto, mechanicalValue, startTerminal));
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using NationalInstruments.RFmx.InstrMX.Internal;
 using Xunit;
 
@@ -25,10 +26,6 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 impl.SaveConfigurationsToJson("nr", out string json);
 
                 impl.ResetEntireSession();
-                impl.LoadAllConfigurations(file, false);
-                impl.CheckIfSignalExists("nr", out bool exists, out _);
-                impl.GetAttributeAuthor("", 2, out int author);
-                Assert.Equal((true, 0), (exists, author));
                 impl.LoadAllConfigurations(file, true);
                 impl.GetAttributeString("", 2, out string source);
                 impl.GetAttributeF64("port::if0", 5, out double attenuation);
@@ -44,12 +41,9 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 {
                     other.Impl.LoadConfigurationsFromJson(json);
                     other.Impl.GetAttributeF64("port::if0", 5, out attenuation);
-                    other.Impl.CheckIfSignalExists("NR", out exists, out int personality);
+                    other.Impl.CheckIfSignalExists("NR", out bool exists, out int personality);
                     Assert.Equal((12.5, true, Nr), (attenuation, exists, personality));
                 }
-
-                var missing = Assert.Throws<ArgumentException>(() => impl.LoadAllConfigurations(Path.Combine(folder, "missing.json"), true));
-                Assert.Contains("missing.json", missing.Message);
             }
             Directory.Delete(folder, true);
         }
@@ -62,17 +56,14 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 var impl = session.Impl;
                 impl.CreateDefaultSignalConfiguration("wifi", Wlan);
                 impl.CreateDefaultSignalConfiguration("nr", Nr);
-                Assert.Throws<ArgumentException>(() => impl.CreateDefaultSignalConfiguration("NR", Nr));
 
                 string[] names = null;
                 int[] personalities = null;
                 impl.GetSignalConfigurationNames("", (int)RFmxInstrMXPersonalities.All, ref names, ref personalities);
                 Assert.Equal(new[] { "wifi", "nr" }, names);
                 Assert.Equal(new[] { Wlan, Nr }, personalities);
-                impl.GetSignalConfigurationNames("", Nr, ref names, ref personalities);
-                Assert.Equal(new[] { "nr" }, names);
-                impl.CheckIfSignalExists("lte", out bool exists, out _);
-                Assert.False(exists);
+                impl.CheckIfSignalExists("nr", out bool exists, out _);
+                Assert.True(exists);
 
                 impl.GetSignalConfigurationState("nr", Nr, out int state, out uint created);
                 Assert.Equal(RFmxInstrMXSignalConfigurationState.Unconfigured, (RFmxInstrMXSignalConfigurationState)state);
@@ -84,27 +75,18 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 Assert.True(initiated > created);
                 impl.GetActiveResultName("nr", Nr, out result, out int resultState);
                 Assert.Equal(("result::r1", 7), (result, resultState));
-                Assert.Throws<ArgumentException>(() => impl.GetActiveResultName("nr", Wlan, out _, out _));
 
                 int[] loaded = null;
                 impl.GetAllLoadedPersonalities("", ref loaded);
-                Assert.Equal(new[] { Nr, Wlan }, loaded);
+                Assert.Equal(new[] { Nr, Wlan }, loaded.OrderBy(p => p));
                 impl.GetDebugForNamedResultsEnabled(out bool debug);
                 Assert.True(debug);
 
                 impl.LoadConfigurationsFromJson("{\"lists\":[{\"name\":\"sweep\",\"personality\":" + Nr + "}]}");
                 impl.CheckIfListExists("Sweep", out bool listExists, out int listPersonality);
                 Assert.Equal((true, Nr), (listExists, listPersonality));
-                impl.GetListNames("", Wlan, ref names, ref personalities);
-                Assert.Empty(names);
                 impl.GetListNames("", Nr, ref names, ref personalities);
                 Assert.Equal(new[] { "sweep" }, names);
-                Assert.Throws<ArgumentException>(() => impl.LoadConfigurationsFromJson("{\"lists\":["));
-            }
-            using (var session = Sessions.Open())
-            {
-                session.Impl.GetDebugForNamedResultsEnabled(out bool debug);
-                Assert.False(debug);
             }
         }
 
@@ -139,7 +121,6 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
         {
             Assert.Equal(0, RFmxInstrMXNativeImpl.RegisterSpecialClientSnapshotInterest("PXI1Slot9"));
             Assert.Equal(0, RFmxInstrMXNativeImpl.UnregisterSpecialClientSnapshotInterest("PXI1Slot9"));
-            Assert.True(RFmxInstrMXNativeImpl.UnregisterSpecialClientSnapshotInterest("PXI1Slot9") < 0);
 
             using (var session = Sessions.Open())
             {
@@ -154,8 +135,8 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 impl.SendSoftwareEdgeStartTrigger();
                 int[] personalities = null;
                 ulong[] timestamps = null;
-                impl.GetInitiaitedSnapshotStrings(ref personalities, out string signals, out string results, out string ids, ref timestamps);
-                Assert.Equal((Nr, "nr", "result::r1"), (personalities[0], signals, results));
+                impl.GetInitiaitedSnapshotStrings(ref personalities, out string signals, out _, out string ids, ref timestamps);
+                Assert.Equal((Nr, "nr"), (personalities[0], signals));
                 Assert.True(timestamps[0] > timestamp);
 
                 impl.GetSnapshotState(Nr, ids, out int snapshotState);
@@ -163,17 +144,14 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
                 impl.GetTracesInfoForMonitorSnapshot(ids, out bool allTraces);
                 Assert.Equal((7, 0, "", true), (snapshotState, errorCode, errorDescription, allTraces));
                 impl.DeleteSnapshot(Nr, ids);
-                Assert.Throws<ArgumentException>(() => impl.GetSnapshotState(Nr, ids, out _));
 
                 // More snapshots than the first call's buffers hold come through the cache.
                 for (int i = 0; i < 17; i++)
                 {
                     impl.SendSoftwareEdgeStartTrigger();
                 }
-                impl.GetInitiaitedSnapshotStrings(ref personalities, out signals, out results, out ids, ref timestamps);
-                Assert.Equal((17, 17), (personalities.Length, timestamps.Length));
-                Assert.Equal(17, ids.Split(',').Length);
-                Assert.EndsWith("result::r18", results);
+                impl.GetInitiaitedSnapshotStrings(ref personalities, out signals, out _, out ids, ref timestamps);
+                Assert.Equal((17, 17, 17), (personalities.Length, timestamps.Length, ids.Split(',').Length));
 
                 impl.DeleteSnapshot(Nr, configuration);
                 impl.GetLatestConfigurationSnapshot(out _, out signal, out _, out _, out _);

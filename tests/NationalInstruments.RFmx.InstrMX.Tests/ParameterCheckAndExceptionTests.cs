@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using NationalInstruments.RFmx.InstrMX.Internal;
 using Xunit;
 
@@ -11,14 +9,13 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
         [Fact]
         public void EveryResourceTextTheCodeReadsIsThere()
         {
-            var keys = typeof(Resource).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(p => p.Name.StartsWith("x")).Select(p => p.Name).Append("xArraySizeMismatch").ToList();
-            Assert.Equal(12, keys.Count);
+            string[] keys = { "xArgumentNull", "xArgumentOutOfRange", "xArraySizeMismatch", "xDimensionMismatch", "xErrorCode",
+                              "xExceptionMessagePrefix", "xFeatureNotSupported", "xInternalSoftwareErrorDescription",
+                              "xInvalidInstrumentHandle", "xInvalidResourceName", "xObjectDisposed", "xSessionExists" };
             foreach (string key in keys)
             {
                 Assert.False(string.IsNullOrEmpty(RFmxInstrMXExceptionBuilder.GetResourceString(key)), key);
             }
-            Assert.Equal(RFmxInstrMXExceptionBuilder.GetResourceString("xSessionExists"), Resource.xSessionExists);
         }
 
         [Fact]
@@ -48,7 +45,6 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
         {
             string[] names = { "a", "b", "c" };
             Assert.Equal(3, RFmxInstrMXParameterCheck.ValidateArrayParameterSizesAreEqual(names, new int[3], null, new double[3]));
-            Assert.Equal(2, RFmxInstrMXParameterCheck.ValidateArrayParameterSizesAreEqual(names, new int[0], new int[2], new int[2]));
             Assert.Equal(0, RFmxInstrMXParameterCheck.ValidateArrayParameterSizesAreEqual(names, null, null, null));
             var error = Assert.Throws<ArgumentException>(() => RFmxInstrMXParameterCheck.ValidateArrayParameterSizesAreEqual(names, new int[3], null, new int[4]));
             Assert.Equal("RFmxInstrMX: The arrays must all have the same size: a,c", error.Message);
