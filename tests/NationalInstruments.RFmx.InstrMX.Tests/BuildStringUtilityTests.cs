@@ -28,6 +28,7 @@ namespace NationalInstruments.RFmx.InstrMX.Tests
         {
             Assert.Equal("calplane::a/port::Dev1/2/if0", RFmxInstrMXBuildStringUtility.BuildPortString2("calplane::a", "port::if0", "Dev1", 2));
             Assert.Equal("port::Dev1/0", RFmxInstrMXBuildStringUtility.BuildPortString2("", "", "Dev1", 0));
+            Assert.Equal("port::Dev1/3", RFmxInstrMXBuildStringUtility.BuildPortString2(null, null, "Dev1", 3));
             Assert.Equal("calplane::a/port::if0", RFmxInstrMXBuildStringUtility.BuildPortString2("calplane::a", "if0", null, 0));
         }
 

@@ -159,7 +159,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
                     s.Append(deviceName);
                     s.Append("/");
                     s.Append(channelNumber);
-                    if (!string.IsNullOrEmpty(portName.Replace(PortNamePrefix, "")))
+                    if (!string.IsNullOrEmpty(portName?.Replace(PortNamePrefix, "")))
                     {
                         s.Append("/");
                         s.Append(portName.Replace(PortNamePrefix, ""));

@@ -402,11 +402,11 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
             }
 
             RFmxVersion = String.Empty;
-            int requiredSize32 = GetRFmxVersion64(instrumentHandle, 0, null);
+            int requiredSize32 = GetRFmxVersion32(instrumentHandle, 0, null);
             if (requiredSize32 >= 0)
             {
                 var sb = new StringBuilder(requiredSize32);
-                requiredSize32 = GetRFmxVersion64(instrumentHandle, requiredSize32, sb);
+                requiredSize32 = GetRFmxVersion32(instrumentHandle, requiredSize32, sb);
                 RFmxVersion = sb.ToString();
             }
 

@@ -212,10 +212,10 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         {
             if (IsSixtyFourBitProcess)
                 fixed (ComplexSingle* dataPtr = data)
-                    return FetchRawIQData32(instrumentHandle, selectorString, timeout, recordsToFetch, samplesToRead, out x0, out dx, dataPtr, arraySize, out actualArraySize, null);
+                    return FetchRawIQData64(instrumentHandle, selectorString, timeout, recordsToFetch, samplesToRead, out x0, out dx, dataPtr, arraySize, out actualArraySize, null);
             else
                 fixed (ComplexSingle* dataPtr = data)
-                    return FetchRawIQData64(instrumentHandle, selectorString, timeout, recordsToFetch, samplesToRead, out x0, out dx, dataPtr, arraySize, out actualArraySize, null);
+                    return FetchRawIQData32(instrumentHandle, selectorString, timeout, recordsToFetch, samplesToRead, out x0, out dx, dataPtr, arraySize, out actualArraySize, null);
         }
 
        public static int CreateDefaultSignalConfiguration(RFmxInstrMXHandle instrumentHandle, string signalName, int personalityID)
