@@ -85,7 +85,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
             {
                 // now check to ensure the handle is correct by trying to use one of the methods
                 int _;
-                GetAttributeI32(String.Empty, 31, out _);
+                GetAttributeI32(String.Empty, (int)RFmxInstrMXPropertyId.PreselectorPresent, out _);
             }
             catch (Exception ex)
             {
@@ -665,21 +665,21 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
             Int32 arraySizeOutForPersonality = 0;
 
             int[] personalityLocal = null;
-            StringBuilder splittedSignalNames = null;
+            StringBuilder signalNamesLocal = null;
             string signalNamesByComma = String.Empty;
 
-            bufferSizeInForSignalNames = TestForError(RFmxInstrMXNativeMethods.GetSignalConfigurationNames(InstrumentHandle, selectorString, personalityFilter, splittedSignalNames, 0, out bufferSizeOutForSignalNames, ref personalityLocal, 0, out arraySizeOutForPersonality));
+            bufferSizeInForSignalNames = TestForError(RFmxInstrMXNativeMethods.GetSignalConfigurationNames(InstrumentHandle, selectorString, personalityFilter, signalNamesLocal, 0, out bufferSizeOutForSignalNames, ref personalityLocal, 0, out arraySizeOutForPersonality));
             if (bufferSizeInForSignalNames >= 0)
             {
                 if (personality == null || personality.Length != arraySizeOutForPersonality)
                     personality = new int[arraySizeOutForPersonality];
 
-                if (splittedSignalNames == null || bufferSizeOutForSignalNames >= 0)
-                    splittedSignalNames = new StringBuilder(bufferSizeOutForSignalNames);
+                if (signalNamesLocal == null || bufferSizeOutForSignalNames >= 0)
+                    signalNamesLocal = new StringBuilder(bufferSizeOutForSignalNames);
 
-                bufferSizeInForSignalNames = TestForError(RFmxInstrMXNativeMethods.GetSignalConfigurationNames(InstrumentHandle, selectorString, personalityFilter, splittedSignalNames, bufferSizeOutForSignalNames, out bufferSizeInForSignalNames, ref personality, arraySizeOutForPersonality, out arraySizeInForPersonality));
+                bufferSizeInForSignalNames = TestForError(RFmxInstrMXNativeMethods.GetSignalConfigurationNames(InstrumentHandle, selectorString, personalityFilter, signalNamesLocal, bufferSizeOutForSignalNames, out bufferSizeInForSignalNames, ref personality, arraySizeOutForPersonality, out arraySizeInForPersonality));
             }
-            signalNamesByComma = splittedSignalNames.ToString();
+            signalNamesByComma = signalNamesLocal.ToString();
             signalNames = RFmxInstrMXImpl.SplitStringByComma(signalNamesByComma);
             return bufferSizeInForSignalNames;
         }
@@ -1387,11 +1387,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
 
         internal static int GetSFPSessionAccessEnabled(string optionString, out int isSfpSessionAccessEnabled)
         {
-            Int32 sfpSessionEnabled = 0;
-
-            int returnValue = RFmxInstrMXNativeMethods.GetSFPSessionAccessEnabled(optionString, out sfpSessionEnabled);
-            isSfpSessionAccessEnabled = sfpSessionEnabled;
-            return returnValue;
+            return RFmxInstrMXNativeMethods.GetSFPSessionAccessEnabled(optionString, out isSfpSessionAccessEnabled);
         }
 
         internal static int GetNIRfsaResourceDescriptors(IntPtr[] niRfsaHandles, ref string[] rfsaResouceDescriptors)
@@ -1540,23 +1536,23 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
             Int32 arraySizeOutForPersonality = 0;
 
             int[] personalityLocal = null;
-            StringBuilder splittedSignalNames = null;
-            String signalNamesByComma = String.Empty;
+            StringBuilder listNamesLocal = null;
+            String listNamesByComma = String.Empty;
 
-            bufferSizeIn = TestForError(RFmxInstrMXNativeMethods.GetListNames(InstrumentHandle, selectorString, personalityFilter, splittedSignalNames, 0, out bufferSizeOutForListName, ref personalityLocal, 0, out arraySizeOutForPersonality));
+            bufferSizeIn = TestForError(RFmxInstrMXNativeMethods.GetListNames(InstrumentHandle, selectorString, personalityFilter, listNamesLocal, 0, out bufferSizeOutForListName, ref personalityLocal, 0, out arraySizeOutForPersonality));
             if (bufferSizeIn >= 0)
             {
 
                 if (personality == null || personality.Length != arraySizeOutForPersonality)
                     personality = new int[arraySizeOutForPersonality];
 
-                if (splittedSignalNames == null || bufferSizeOutForListName >= 0)
-                    splittedSignalNames = new StringBuilder(bufferSizeOutForListName);
+                if (listNamesLocal == null || bufferSizeOutForListName >= 0)
+                    listNamesLocal = new StringBuilder(bufferSizeOutForListName);
 
-                bufferSizeIn = TestForError(RFmxInstrMXNativeMethods.GetListNames(InstrumentHandle, selectorString, personalityFilter, splittedSignalNames, bufferSizeOutForListName, out bufferSizeIn, ref personality, arraySizeOutForPersonality, out arraySizeInForPersonality));
+                bufferSizeIn = TestForError(RFmxInstrMXNativeMethods.GetListNames(InstrumentHandle, selectorString, personalityFilter, listNamesLocal, bufferSizeOutForListName, out bufferSizeIn, ref personality, arraySizeOutForPersonality, out arraySizeInForPersonality));
             }
-            signalNamesByComma = splittedSignalNames.ToString();
-            listNames = RFmxInstrMXImpl.SplitStringByComma(signalNamesByComma);
+            listNamesByComma = listNamesLocal.ToString();
+            listNames = RFmxInstrMXImpl.SplitStringByComma(listNamesByComma);
             return bufferSizeIn;
         }
 
