@@ -68,7 +68,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         }
 
         private static string loPrefix = "LO";
-        private static string loAllString = "::all";
+        private static string allString = "::all";
 
         /// <summary>
         /// Create a LO string using format LO{loIndex} if loIndex>=0 or LO::all if loIndex==-1
@@ -87,7 +87,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
             s.Append(loPrefix);
             if (loIndex == -1)
             {
-                s.Append(loAllString);
+                s.Append(allString);
             }
             else
             {
@@ -200,7 +200,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
             s.Append(instrumentPrefix);
             if (instrumentNumber == -1)
             {
-                s.Append(loAllString);
+                s.Append(allString);
             }
             else
             {
